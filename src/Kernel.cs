@@ -23,6 +23,7 @@ namespace caldenor
 
             // Shared statically so other code can reach the interface through Kernel.
             gui = new GUI();
+            gui.handledGUIInputs();
         }
     }
 }
