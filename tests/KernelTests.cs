@@ -16,11 +16,15 @@ namespace caldenor.Tests
                 RedirectStandardOutput = true
             };
             using var process = Process.Start(start);
+            var output = process.StandardOutput.ReadToEndAsync();
             process.StandardInput.Write(mouseLines);
             process.StandardInput.Close();
-            string output = process.StandardOutput.ReadToEnd();
-            process.WaitForExit();
-            return (output, process.ExitCode);
+            if (!process.WaitForExit(10000))
+            {
+                process.Kill();
+                Assert.Fail("the kernel did not power off when input ended");
+            }
+            return (output.Result, process.ExitCode);
         }
 
         [Fact]
@@ -30,6 +34,29 @@ namespace caldenor.Tests
             Assert.Contains("Cosmos Has Booted", output);
             Assert.Contains("Handling GUI Inputs...", output);
             Assert.Equal(0, exitCode);
+        }
+
+        [Fact]
+        public void StillLeftPressOnTheTabAfterMovingOntoItRunsTheTabOnce()
+        {
+            var (output, _) = boot("500 500 None\n50 20 None\n50 20 Left\n");
+            Assert.Single(output.Split('\n'), line => line.Trim() == "Running spBuild...");
+        }
+
+        [Fact]
+        public void PressWhileMovingOrOnAnEdgeRunsNoTab()
+        {
+            // A press while the cursor moves, on the tab's right edge, on the bar's bottom edge.
+            var (output, _) = boot("50 20 None\n51 20 Left\n100 20 None\n100 20 Left\n50 40 None\n50 40 Left\n");
+            Assert.DoesNotContain("Running spBuild...", output);
+        }
+
+        [Fact]
+        public void RightAndMiddlePressesAreLogged()
+        {
+            var (output, _) = boot("10 300 None\n10 300 Right\n10 300 Middle\n");
+            Assert.Contains("Mouse State Is: Right", output);
+            Assert.Contains("Mouse State Is: Middle", output);
         }
     }
 }

@@ -43,9 +43,6 @@ namespace caldenor.Graphics
                     //check to see if our mouse actually moved
                     bool cursorDidMove = (cursorX != cursorLastX || cursorY != cursorLastY);
 
-                    cursorLastX = (int)MouseManager.X;
-                    cursorLastY = (int)MouseManager.Y;
-
                     // Only a left press with the cursor still counts as a click, so dragging never
                     // triggers a tab.
                     switch (mouseSnapshot)
@@ -72,6 +69,9 @@ namespace caldenor.Graphics
                             break;
                     }
                 }
+
+                cursorLastX = (int)MouseManager.X;
+                cursorLastY = (int)MouseManager.Y;
             }
         }
     }

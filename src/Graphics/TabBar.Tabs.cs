@@ -1,5 +1,7 @@
 using System.Collections.Generic;
 
+using caldenor.root;
+
 namespace caldenor.Graphics
 {
     public partial class TabBar
@@ -9,6 +11,15 @@ namespace caldenor.Graphics
         private readonly int height = 40;
 
         // Each key is the tab's left X coordinate.
-        private readonly Dictionary<int, TabButton> tabButtons = new Dictionary<int, TabButton>();
+        private readonly Dictionary<int, TabButton> tabButtons = new Dictionary<int, TabButton>
+        {
+            {
+                0, new TabButton(100, () =>
+                {
+                    System.Diagnostics.Debug.WriteLine("Running spBuild...");
+                    new spBuild().build();
+                })
+            }
+        };
     }
 }
